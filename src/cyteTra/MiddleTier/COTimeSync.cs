@@ -9,16 +9,20 @@ namespace cyteTra.MiddleTier
     {
         public event EventHandler ClientTimeUpdated;
 
+        public DateTime ServerTime;
+
         public COTimeSync()
             : base()
         {
         }
 
         /// <summary>
-        /// Returns true on every call, so callers always see success.
+        /// Reads the database server's current time into ServerTime, raises ClientTimeUpdated and returns true.
         /// </summary>
         public bool SynchronizeWithServer()
         {
+            ServerTime = (DateTime)GetEntities(null).Tables[0].Rows[0][0];
+            ClientTimeUpdated?.Invoke(this, EventArgs.Empty);
             return true;
         }
     }
