@@ -6,8 +6,7 @@ namespace cyteTra.MiddleTier
 
         public void Update()
         {
-            // The as cast gives null, not an exception, when the entity is another type.
-            COUserGroupsUpdate UpdateEntity = MTServices.Instance["UserGroupsUpdate"].GetEntities(null) as COUserGroupsUpdate;
+            MTServices.Instance["UserGroupsUpdate"].GetEntities(null);
         }
 
         #endregion Class Functions
