@@ -1,4 +1,3 @@
-using cyteTra.BO;
 using cyteTra.MiddleTier;
 
 namespace cyteTra.DTO
